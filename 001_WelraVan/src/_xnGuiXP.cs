@@ -113,4 +113,8 @@ namespace WelraVan
 		[DispId(1610809357)]
     void xnUnlockWindow();
 		}
+
+    public enum xn_eSystemMetrics
+    {
+    }
 }
