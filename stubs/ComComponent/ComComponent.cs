@@ -151,7 +151,7 @@ namespace Stubs
                 if (riid == IID_IUnknown || riid == typeof(IConnectionPoint).GUID)
                 {
                     ppv = self;
-                    From(self).References++;
+                    Count(self, 1);
                     return 0;
                 }
                 ppv = IntPtr.Zero;
