@@ -229,7 +229,7 @@ namespace ConceptComTimeSurvey
 	[ComImport()]
 	[GuidAttribute("1EADCBFF-B5D7-45AF-8540-92F988A655F6")]
 	[InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-	[TypeLibType(((short)(4240)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface __cptTimeSurveyQty
 	{
 		
@@ -257,7 +257,7 @@ namespace ConceptComTimeSurvey
     /// Interfaccia generata dall&apos;importazione della libreria dei tipi di Microsoft Visual Studio .NET.
     /// </summary>
 	[ComImport()]
-	[TypeLibType(((short)(4304)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[GuidAttribute("92BCE9CF-4E63-41E6-9A3C-E50F40ACFBBD")]
 	[ComConversionLoss]
 	public interface _cptTimeSurvey
@@ -493,7 +493,7 @@ namespace ConceptComTimeSurvey
     /// Interfaccia generata dall&apos;importazione della libreria dei tipi di Microsoft Visual Studio .NET.
     /// </summary>
 	[ComImport()]
-	[TypeLibType(((short)(4304)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[GuidAttribute("988C6CA6-41A6-46C1-AB2B-172F577ADE4D")]
 	public interface _cptTimeSurveyDets
 	{
@@ -525,7 +525,7 @@ namespace ConceptComTimeSurvey
     /// Interfaccia generata dall&apos;importazione della libreria dei tipi di Microsoft Visual Studio .NET.
     /// </summary>
 	[ComImport()]
-	[TypeLibType(((short)(4304)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[GuidAttribute("E317BF7C-CE2D-4DB7-9B24-DE3CA42263E1")]
 	public interface _cptTimeSurveyErrs : System.Collections.IEnumerable
 	{
@@ -534,7 +534,7 @@ namespace ConceptComTimeSurvey
 		/// Metodo generato dall&apos;importazione della libreria dei tipi di Microsoft Visual Studio .NET.
 		/// </summary>
 		[DispIdAttribute(-4)]
-        [TypeLibFuncAttribute((short)(64))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
@@ -547,7 +547,7 @@ namespace ConceptComTimeSurvey
     /// Interfaccia generata dall&apos;importazione della libreria dei tipi di Microsoft Visual Studio .NET.
     /// </summary>
 	[ComImport()]
-	[TypeLibType(((short)(4304)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[GuidAttribute("FFA97B44-E7C1-4D5E-9967-4E325BDF89FB")]
 	public interface _cptTimeSurveyObj
 	{
@@ -598,7 +598,7 @@ namespace ConceptComTimeSurvey
     /// </summary>
 	[ComImport()]
 	[GuidAttribute("DBB26BFE-D6E3-4035-AEDD-A9CFCEE07AA7")]
-	[TypeLibType(((short)(4304)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface _cptTimeSurveyDet
 	{
 		
@@ -617,7 +617,7 @@ namespace ConceptComTimeSurvey
     /// Interfaccia generata dall&apos;importazione della libreria dei tipi di Microsoft Visual Studio .NET.
     /// </summary>
 	[ComImport()]
-	[TypeLibType(((short)(4304)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[GuidAttribute("4BAE3D60-CC93-4147-8D93-BC5BE05BCED7")]
 	public interface _cptTimeSurveyQty
 	{

@@ -8,8 +8,8 @@ namespace WelraVan
     /// </summary>
     [ComImport]
     [Guid("4F025E35-D311-449B-808B-D603B7A68AB6")]
-    [TypeLibType((short)4240)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __xnDialogs
     {
         /// <summary>
@@ -537,8 +537,8 @@ namespace WelraVan
 
     [ComImport]
     [Guid("AE0FCE49-CA8B-4EA9-8597-2F25C34E3DE1")]
-    [TypeLibType((short)4240)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __xnTimer
     {
         [PreserveSig]
