@@ -90,15 +90,13 @@ namespace ConceptComTimeSurvey
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
 			Guid tmpGuid = new Guid(new byte[] {
 			0xFF, 0xCB, 0xAD, 0x1E, 0xD7, 0xB5, 0xAF, 0x45, 0x85, 0x40,
 			0x92, 0xF9, 0x88, 0xA6, 0x55, 0xF6 });
 			// FindConnectionPoint fails with a COM exception if the container does not expose this
 			// interface, so the first add_ChangeRilRight fails before any sink is created or
 			// stored.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmpConnectionPoint);
-			this.m_ConnectionPoint = tmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 		#endregion
@@ -124,15 +122,12 @@ namespace ConceptComTimeSurvey
 
 				__cptTimeSurveyQty_SinkHelper newSink = 
 					new __cptTimeSurveyQty_SinkHelper();
-				int dwCookie = 0;
 				// Each delegate gets its own sink and its own Advise cookie. Adding the same
 				// delegate twice makes two connections, and the event fires twice until it has
-				// been removed twice.
+				// been removed twice. Advise writes the cookie into the sink before the sink goes
+				// into the list, because remove_ChangeRilRight passes it to Unadvise.
 				m_ConnectionPoint.Advise(
-							newSink, out dwCookie);
-				// The cookie must be stored before the sink goes into the list, because
-				// remove_ChangeRilRight passes it to Unadvise.
-				newSink.m_dwCookie = dwCookie;
+							newSink, out newSink.m_dwCookie);
 				newSink.m_ChangeRilRightDelegate = value;
 
 				m_aEventSinkHelpers.Add(newSink);

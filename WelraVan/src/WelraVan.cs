@@ -58,8 +58,7 @@ namespace WelraVan
         public __xnDialogs_DialogCloseEventHandler m_DialogCloseDelegate;
 
         /// <summary>
-        /// Holds the Advise cookie. It stays 0 until the provider sets it right after Advise
-        /// returns.
+        /// Holds the Advise cookie. It stays 0 until the provider's Advise call writes it here.
         /// </summary>
         public int m_dwCookie;
 
@@ -187,12 +186,10 @@ namespace WelraVan
         {
             // Runs lazily on the first add and again after the last handler is removed, because
             // removal nulls both the connection point and the helper list.
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             // The events GUID equals the Guid attribute on __xnDialogs, so the connection point
             // found here is the one that calls the sink helper's methods by DispId.
             var eventsGuid = new System.Guid(0x4F025E35, 0xD311, 0x449B, 0x80, 0x8b, 0xd6, 0x3, 0xb7, 0xa6, 0x8a, 0xb6);
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tmp);
-            m_ConnectionPoint = tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -202,18 +199,16 @@ namespace WelraVan
             // change together.
             lock (this)
             {
-                int num = 0;
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
                 var h = new __xnDialogs_SinkHelper();
                 // Every subscription gets its own sink helper and its own Advise call, so the
-                // component holds one connection per handler, not one shared connection.
-                this.m_ConnectionPoint.Advise(h, out num);
-                // The cookie returned by Advise is the only key Unadvise accepts, so it must be
-                // stored on the helper that was advised.
-                h.m_dwCookie = num;
+                // component holds one connection per handler, not one shared connection. The
+                // cookie returned by Advise is the only key Unadvise accepts, so it is stored on
+                // the helper that was advised.
+                this.m_ConnectionPoint.Advise(h, out h.m_dwCookie);
                 h.m_WMCommandDelegate = value;
                 this.m_aEventSinkHelpers.Add(h);
             }
@@ -259,14 +254,12 @@ namespace WelraVan
         {
             lock (this)
             {
-                int num = 0;
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
                 var h = new __xnDialogs_SinkHelper();
-                this.m_ConnectionPoint.Advise(h, out num);
-                h.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(h, out h.m_dwCookie);
                 h.m_InitDialogDelegate = value;
                 this.m_aEventSinkHelpers.Add(h);
             }
@@ -303,14 +296,12 @@ namespace WelraVan
         {
             lock (this)
             {
-                int num = 0;
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
                 var h = new __xnDialogs_SinkHelper();
-                this.m_ConnectionPoint.Advise(h, out num);
-                h.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(h, out h.m_dwCookie);
                 h.m_FileChangeDelegate = value;
                 this.m_aEventSinkHelpers.Add(h);
             }
@@ -347,14 +338,12 @@ namespace WelraVan
         {
             lock (this)
             {
-                int num = 0;
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
                 var h = new __xnDialogs_SinkHelper();
-                this.m_ConnectionPoint.Advise(h, out num);
-                h.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(h, out h.m_dwCookie);
                 h.m_FolderChangeDelegate = value;
                 this.m_aEventSinkHelpers.Add(h);
             }
@@ -391,14 +380,12 @@ namespace WelraVan
         {
             lock (this)
             {
-                int num = 0;
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
                 var h = new __xnDialogs_SinkHelper();
-                this.m_ConnectionPoint.Advise(h, out num);
-                h.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(h, out h.m_dwCookie);
                 h.m_DialogOKDelegate = value;
                 this.m_aEventSinkHelpers.Add(h);
             }
@@ -435,14 +422,12 @@ namespace WelraVan
         {
             lock (this)
             {
-                int num = 0;
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
                 var h = new __xnDialogs_SinkHelper();
-                this.m_ConnectionPoint.Advise(h, out num);
-                h.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(h, out h.m_dwCookie);
                 h.m_TypeChangeDelegate = value;
                 this.m_aEventSinkHelpers.Add(h);
             }
@@ -479,14 +464,12 @@ namespace WelraVan
         {
             lock (this)
             {
-                int num = 0;
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
                 var h = new __xnDialogs_SinkHelper();
-                this.m_ConnectionPoint.Advise(h, out num);
-                h.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(h, out h.m_dwCookie);
                 h.m_DialogCloseDelegate = value;
                 this.m_aEventSinkHelpers.Add(h);
             }
@@ -584,12 +567,10 @@ namespace WelraVan
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             // The same GUID as the __xnTimer interface, so OnTimer calls reach
             // __xnTimer_SinkHelper.
             var eventsGuid = new System.Guid(0xAE0FCE49, 0xCA8B, 0x4EA9, 0x85, 0x97, 0x2f, 0x25, 0xc3, 0x4e, 0x3d, 0xe1);
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tmp);
-            this.m_ConnectionPoint = tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -597,7 +578,6 @@ namespace WelraVan
         {
             lock (this)
             {
-                int num = 0;
                 if (this.m_ConnectionPoint == null)
                 {
                     Init();
@@ -605,8 +585,7 @@ namespace WelraVan
                 var h = new __xnTimer_SinkHelper();
                 // One Advise per handler, as in the dialog provider, and the cookie is kept for
                 // Unadvise.
-                this.m_ConnectionPoint.Advise(h, out num);
-                h.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(h, out h.m_dwCookie);
                 h.m_OnTimerDelegate = value;
                 this.m_aEventSinkHelpers.Add(h);
             }
