@@ -90,13 +90,13 @@ namespace ConceptComTimeSurvey
 		/// </summary>
 		private void Init()
 		{
-			Guid tmpGuid = new Guid(new byte[] {
+			Guid eventsGuid = new Guid(new byte[] {
 			0xFF, 0xCB, 0xAD, 0x1E, 0xD7, 0xB5, 0xAF, 0x45, 0x85, 0x40,
 			0x92, 0xF9, 0x88, 0xA6, 0x55, 0xF6 });
 			// FindConnectionPoint fails with a COM exception if the container does not expose this
 			// interface, so the first add_ChangeRilRight fails before any sink is created or
 			// stored.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out this.m_ConnectionPoint);
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 		#endregion
@@ -155,20 +155,20 @@ namespace ConceptComTimeSurvey
 
 					for ( int i = 0 ; i < nLength ; i++)
 					{
-						__cptTimeSurveyQty_SinkHelper tmpSink = 
+						__cptTimeSurveyQty_SinkHelper sink = 
 							(__cptTimeSurveyQty_SinkHelper) m_aEventSinkHelpers[i];
 
 						// Only the first matching sink is removed, and the loop breaks right after
 						// RemoveAt, so the shifted indices are never read. A delegate that was
 						// never added is ignored without error.
-						if ( tmpSink.m_ChangeRilRightDelegate != null && 
-							tmpSink.m_ChangeRilRightDelegate.Equals(value) )
+						if ( sink.m_ChangeRilRightDelegate != null && 
+							sink.m_ChangeRilRightDelegate.Equals(value) )
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							// Unadvise uses the cookie from Advise. Once it returns, the component
 							// no longer calls this sink.
 							m_ConnectionPoint.Unadvise(
-								tmpSink.m_dwCookie);
+								sink.m_dwCookie);
 							// When no sinks remain, the connection point is released and both
 							// fields are cleared. The next add then goes through Init again.
 							if (nLength <= 1)
@@ -192,15 +192,15 @@ namespace ConceptComTimeSurvey
 		/// the IConnectionPointContainer and uses it to get the connection point to
 		/// be used by this delegate class.
 		/// </summary>
-		/// <param name="conPoint">IConnectionPointContainer object
+		/// <param name="connectionPointContainer">IConnectionPointContainer object
 		/// from the .NET object.</param>
-		public __cptTimeSurveyQty_EventProvider(Object conPoint)
+		public __cptTimeSurveyQty_EventProvider(Object connectionPointContainer)
 		{
 			// The cast throws InvalidCastException when the object is not an
 			// IConnectionPointContainer. No connection point is looked up until the first handler
 			// is added.
 			m_ConnectionPointContainer = 
-				(System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)conPoint;
+				(System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer;
 		}
 
 		/// <summary>

@@ -25,8 +25,8 @@ namespace ConceptComTimeSurvey
 			{
 				if ( this.m_ConnectionPoint != null )
 				{
-					foreach ( __cptTimeSurveyQty_SinkHelper tmpSink in m_aEventSinkHelpers )
-						m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+					foreach ( __cptTimeSurveyQty_SinkHelper sink in m_aEventSinkHelpers )
+						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
 					Marshal.ReleaseComObject(this.m_ConnectionPoint);
 					this.m_ConnectionPoint = null;
 					this.m_aEventSinkHelpers = null;

@@ -203,14 +203,14 @@ namespace WelraVan
                 {
                     Init();
                 }
-                var h = new __xnDialogs_SinkHelper();
+                var helper = new __xnDialogs_SinkHelper();
                 // Every subscription gets its own sink helper and its own Advise call, so the
                 // component holds one connection per handler, not one shared connection. The
                 // cookie returned by Advise is the only key Unadvise accepts, so it is stored on
                 // the helper that was advised.
-                this.m_ConnectionPoint.Advise(h, out h.m_dwCookie);
-                h.m_WMCommandDelegate = value;
-                this.m_aEventSinkHelpers.Add(h);
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_WMCommandDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -258,10 +258,10 @@ namespace WelraVan
                 {
                     Init();
                 }
-                var h = new __xnDialogs_SinkHelper();
-                this.m_ConnectionPoint.Advise(h, out h.m_dwCookie);
-                h.m_InitDialogDelegate = value;
-                this.m_aEventSinkHelpers.Add(h);
+                var helper = new __xnDialogs_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_InitDialogDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -300,10 +300,10 @@ namespace WelraVan
                 {
                     Init();
                 }
-                var h = new __xnDialogs_SinkHelper();
-                this.m_ConnectionPoint.Advise(h, out h.m_dwCookie);
-                h.m_FileChangeDelegate = value;
-                this.m_aEventSinkHelpers.Add(h);
+                var helper = new __xnDialogs_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_FileChangeDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -342,10 +342,10 @@ namespace WelraVan
                 {
                     Init();
                 }
-                var h = new __xnDialogs_SinkHelper();
-                this.m_ConnectionPoint.Advise(h, out h.m_dwCookie);
-                h.m_FolderChangeDelegate = value;
-                this.m_aEventSinkHelpers.Add(h);
+                var helper = new __xnDialogs_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_FolderChangeDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -384,10 +384,10 @@ namespace WelraVan
                 {
                     Init();
                 }
-                var h = new __xnDialogs_SinkHelper();
-                this.m_ConnectionPoint.Advise(h, out h.m_dwCookie);
-                h.m_DialogOKDelegate = value;
-                this.m_aEventSinkHelpers.Add(h);
+                var helper = new __xnDialogs_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_DialogOKDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -426,10 +426,10 @@ namespace WelraVan
                 {
                     Init();
                 }
-                var h = new __xnDialogs_SinkHelper();
-                this.m_ConnectionPoint.Advise(h, out h.m_dwCookie);
-                h.m_TypeChangeDelegate = value;
-                this.m_aEventSinkHelpers.Add(h);
+                var helper = new __xnDialogs_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_TypeChangeDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -468,10 +468,10 @@ namespace WelraVan
                 {
                     Init();
                 }
-                var h = new __xnDialogs_SinkHelper();
-                this.m_ConnectionPoint.Advise(h, out h.m_dwCookie);
-                h.m_DialogCloseDelegate = value;
-                this.m_aEventSinkHelpers.Add(h);
+                var helper = new __xnDialogs_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_DialogCloseDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -582,12 +582,12 @@ namespace WelraVan
                 {
                     Init();
                 }
-                var h = new __xnTimer_SinkHelper();
+                var helper = new __xnTimer_SinkHelper();
                 // One Advise per handler, as in the dialog provider, and the cookie is kept for
                 // Unadvise.
-                this.m_ConnectionPoint.Advise(h, out h.m_dwCookie);
-                h.m_OnTimerDelegate = value;
-                this.m_aEventSinkHelpers.Add(h);
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_OnTimerDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
